@@ -1,0 +1,39 @@
+namespace PROTOCOL.FLATBUFFERS
+{
+
+using global::System;
+using global::FlatBuffers;
+
+public sealed class GS_NEWITEM_LIST_NFY : Table {
+  public static GS_NEWITEM_LIST_NFY GetRootAsGS_NEWITEM_LIST_NFY(ByteBuffer _bb) { return GetRootAsGS_NEWITEM_LIST_NFY(_bb, new GS_NEWITEM_LIST_NFY()); }
+  public static GS_NEWITEM_LIST_NFY GetRootAsGS_NEWITEM_LIST_NFY(ByteBuffer _bb, GS_NEWITEM_LIST_NFY obj) { return (obj.__init(_bb.GetInt(_bb.Position) + _bb.Position, _bb)); }
+  public GS_NEWITEM_LIST_NFY __init(int _i, ByteBuffer _bb) { bb_pos = _i; bb = _bb; return this; }
+
+  public int GetItemKind(int j) { int o = __offset(4); return o != 0 ? bb.GetInt(__vector(o) + j * 4) : (int)0; }
+  public int ItemKindLength { get { int o = __offset(4); return o != 0 ? __vector_len(o) : 0; } }
+#if ENABLE_SPAN_T
+  public Span<byte> GetItemKindBytes() { return __vector_as_span(4); }
+#else
+  public ArraySegment<byte>? GetItemKindBytes() { return __vector_as_arraysegment(4); }
+#endif
+
+  public static Offset<GS_NEWITEM_LIST_NFY> CreateGS_NEWITEM_LIST_NFY(FlatBufferBuilder builder,
+      VectorOffset ItemKindOffset = default(VectorOffset)) {
+    builder.StartObject(1);
+    GS_NEWITEM_LIST_NFY.AddItemKind(builder, ItemKindOffset);
+    return GS_NEWITEM_LIST_NFY.EndGS_NEWITEM_LIST_NFY(builder);
+  }
+
+  public static void StartGS_NEWITEM_LIST_NFY(FlatBufferBuilder builder) { builder.StartObject(1); }
+  public static void AddItemKind(FlatBufferBuilder builder, VectorOffset ItemKindOffset) { builder.AddOffset(0, ItemKindOffset.Value, 0); }
+  public static VectorOffset CreateItemKindVector(FlatBufferBuilder builder, int[] data) { builder.StartVector(4, data.Length, 4); for (int i = data.Length - 1; i >= 0; i--) builder.AddInt(data[i]); return builder.EndVector(); }
+  public static void StartItemKindVector(FlatBufferBuilder builder, int numElems) { builder.StartVector(4, numElems, 4); }
+  public static Offset<GS_NEWITEM_LIST_NFY> EndGS_NEWITEM_LIST_NFY(FlatBufferBuilder builder) {
+    int o = builder.EndObject();
+    return new Offset<GS_NEWITEM_LIST_NFY>(o);
+  }
+  public static void FinishGS_NEWITEM_LIST_NFYBuffer(FlatBufferBuilder builder, Offset<GS_NEWITEM_LIST_NFY> offset) { builder.Finish(offset.Value); }
+};
+
+
+}
