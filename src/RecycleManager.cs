@@ -178,8 +178,8 @@ public class RecycleManager : MonoBehaviour {
 			// preloader holds indices into prefabHolder, not kind numbers.
 			PrefabHolder pholder = prefabHolder[preloader[i]];
 			yield return StartCoroutine(load_recycle_prefab_async(pholder));
-			// Progress is set after each load; with 4 entries it reads 0, 0.25, 0.5, 0.75.
-			progress = (float)i/preloader.Count;
+			// Progress is set after each load; with 4 entries it reads 0.25, 0.5, 0.75, 1.
+			progress = (float)(i + 1)/preloader.Count;
 		}
 
 		isDonePrefabPreload = true;

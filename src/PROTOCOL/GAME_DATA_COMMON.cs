@@ -1,3 +1,5 @@
+using UNIT_INFO = PROTOCOL.FLATBUFFERS.UNIT_INFO;
+
 namespace PROTOCOL
 {
     namespace COMMON

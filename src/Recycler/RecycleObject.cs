@@ -24,7 +24,7 @@ namespace Recycler {
 		/// InitCommonPrefabs must run first, because clones with DM_CastleInfo or DM_TradeCity
 		/// children instantiate those prefabs. Such clones also need a RecycleProp component.
 		/// </summary>
-		public Container(Transform root, GameObject go, int cloneCnt) {
+		public Container(Transform root, GameObject go, int cloneCnt = 0) {
 			_cntMax = _cntCur = 0;
 			_root = root;
 			_baseGo = go;
