@@ -60,7 +60,7 @@ namespace PathFind
 				s_BegVtx = null;
 				
 				path.Clear();
-				path.Add(begPos); path.Add(endPos);
+				path.Add(s_BegPos); path.Add(s_EndPos);
 				s_EndPnt = new Point(endPos);
 				s_dbgVisitPnt.Clear();
 			}

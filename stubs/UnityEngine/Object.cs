@@ -12,6 +12,8 @@ namespace UnityEngine
 
 		public virtual string name { get { return m_Name; } set { m_Name = value; } }
 
+		public override string ToString() { return name + " (" + GetType().FullName + ")"; }
+
 		internal Object CloneRaw() { Object o = (Object)MemberwiseClone(); o.m_Destroyed = false; return o; }
 
 		// A destroyed object compares equal to null, as in Unity.

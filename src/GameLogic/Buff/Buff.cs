@@ -172,9 +172,8 @@ namespace GameLogic.Buff
 
 		public void DeleteStat( int kind )
 		{
-			// The cache is not touched here, so a deleted kind can still be read from the cache
-			// until another kind is looked up.
 			_dicBuffs.Remove( kind );
+			if( _kindCache == kind ) _statCache.Clear();
 		}
 
 		public void GetStat( int kind, out StatData bs )

@@ -245,8 +245,12 @@ namespace GameLogic.BuffEx
 				return ;
 			}
 
+			// Each table clears the list it is given, so each reports into its own list first.
+			BuffRef.STATKINDS kinds = new BuffRef.STATKINDS(16);
+			results.Clear();
 			for (int i = 0; i < m_buffLists.Count; ++i) {
-				m_buffLists[i].GetKinds(ref results);
+				m_buffLists[i].GetKinds(ref kinds);
+				results.AddRange(kinds);
 			}
 
 			// Tables can report the same kind, so only the first occurrence of each is kept. For

@@ -22,6 +22,7 @@ namespace GameLogic.Field
         AllyCanonTower = 4,
         AllyFence = 5,
         Isle = 6,
+        FarmCenter = Isle,  // the first kind with a 2-cell footprint (FieldObjBuilder.CalcSize)
         AllyBuoy = 7,
         AllyFotress = 8,
         AllyDepot = 9,

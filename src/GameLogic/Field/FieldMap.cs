@@ -846,12 +846,12 @@ public class FieldMap : PathFind.IPathFindGridMap
 		}
 	}
 
-	public void SetIsleStatus(int x, int y, IsleStatus status, bool onOff)
+	public void SetIsleStatus(int x, int y, DEFINE.GameDefine.eFIELD_ISLE_STATUS status, bool onOff)
 	{
 		FieldCell cell = this [x, y];
-		if (status == IsleStatus.Burning)
+		if (status == DEFINE.GameDefine.eFIELD_ISLE_STATUS.FIELD_ISLEFLAG_FIRE)
 			cell.fire = onOff;
-		else if (status == IsleStatus.Shield)
+		else if (status == DEFINE.GameDefine.eFIELD_ISLE_STATUS.FIELD_ISLEFLAG_SHIELD)
 			cell.shield = onOff;
 		_fCells[x, y] = cell.bitFields;
 	}
