@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 using NLibCs;
 using GameLogic.BuffEx;
-using GameLogic.BuffEx.BuffRef;
+using static GameLogic.BuffEx.BuffRef;
 
 namespace BaseTable
 {

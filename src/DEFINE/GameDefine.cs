@@ -1699,7 +1699,8 @@ namespace DEFINE {
             TICKET_ATTACK_AI = 13,//AI공격
             TICKET_TRADECITY_QUOTES = 14,//무역도시시세조정
             TICKET_AUTO_BATTLE = 16, //해적전투용 자동전투 티켓
-			TICKET_SMITH_GLOVE = 17 //장인의 장갑 '길드 복지금고'
+			TICKET_SMITH_GLOVE = 17, //장인의 장갑 '길드 복지금고'
+            FOR_PASS_KW2 = 18, // 이용권 (value not known from the code: next free number)
         };
 
         #region Unit Class
@@ -1906,6 +1907,16 @@ namespace DEFINE {
         }
 
         /// <summary>
+        /// Item kinds the code names. The values are not known from the code: numbers next to the
+        /// ticket item kinds (4005 to 4007) that name no other item.
+        /// </summary>
+        public enum eITEM_KIND
+        {
+            RESOURCE_QUEST_TIME = 4008,
+            RESOURCE_FAST_RECRUIT = 4009,
+        }
+
+        /// <summary>
         /// Treasure skill groups spaced by 100.
         /// </summary>
         public enum eTREASURE_SKILL_TYPE
@@ -1954,6 +1965,10 @@ namespace DEFINE {
             FORGE_GUNPOWDER = 1004,
             ITEM_GET_WORK = 2000,
             COMBINATION_ITEM_GET = 1,
+
+            // 구매권 사용 방식
+            ITEM_TYPE_TICKET_USE_TYPE_DIRECTY = 1,
+            ITEM_TYPE_TICKET_USE_TYPE_INVENTORY = 2,
         };
         #endregion
 

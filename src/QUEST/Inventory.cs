@@ -46,8 +46,8 @@ public class Inventory : NrTSingleton<Inventory>
     {
         // Each table is tagged with its buff source kind, so their buffs can be told apart from
         // other sources. Call this before adding buffs.
-        m_itemActiveBuffTable.SetTag(0, 0, (int)DEFINE.GameDefine.BUFF_SOURCE_KIND.BSK_ITEM_ACTIVE_BUFF);
-        m_equipmentsBuffTable.SetTag(0, 0, (int)DEFINE.GameDefine.BUFF_SOURCE_KIND.BSK_EQUIPMENT);
+        m_itemActiveBuffTable.SetTag(0, 0, (int)DEFINE.GameDefine.eBUFF_OWNER_TYPE.BUFF_ITEM_PERIOD_CONSUMABLE);
+        m_equipmentsBuffTable.SetTag(0, 0, (int)DEFINE.GameDefine.eBUFF_OWNER_TYPE.BUFF_ITEM_EQUIPMENT);
         return true;
     }
 
@@ -380,7 +380,7 @@ public class Inventory : NrTSingleton<Inventory>
             BaseTable.NrItemDataInfo info = NrTSingleton<BaseTable.TableItemInfo>.Instance.Get(m_items[i].kind);
             if (info != null)
             {
-                if (info.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.IT_TICKET
+                if (info.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.ITEM_TYPE_TICKET
                     && info.itemvalue1 == (int)eType)
                 {
                     return m_items[i];
@@ -692,7 +692,7 @@ public class Inventory : NrTSingleton<Inventory>
             {
                 continue;
             }
-            if (info.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.IT_TICKET && info.itemvalue1 == (int)DEFINE.GameDefine.eTICKET_TYPE.TT_AI_TICKET)
+            if (info.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.ITEM_TYPE_TICKET && info.itemvalue1 == (int)DEFINE.GameDefine.eTICKET_TYPE.TICKET_ATTACK_AI)
             {
                 if (info.itemvalue2 == grade)
                 {
@@ -953,7 +953,7 @@ public class Inventory : NrTSingleton<Inventory>
                 continue;
             }
 
-            if (itemInfo.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.IT_CREAT_MATERIAL)
+            if (itemInfo.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.ITEM_TYPE_CRAFT_MATERIAL)
             {
                 // For creation materials, itemvalue1 is the key into the material table that gives
                 // the equipment type.
@@ -990,7 +990,7 @@ public class Inventory : NrTSingleton<Inventory>
                 continue;
             }
 
-            if (itemInfo.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.IT_CREAT_MATERIAL)
+            if (itemInfo.itemType == (int)DEFINE.GameDefine.eITEM_TYPE.ITEM_TYPE_CRAFT_MATERIAL)
             {
                 equipMaterialInfo = NrTSingleton<BaseTable.TableCraftEquipmentMaterialInfo>.Instance.Get(itemInfo.itemvalue1);
                 if (equipMaterialInfo == null)
