@@ -5,7 +5,7 @@ using NDataReader = NLibCs.NDataReader;
 namespace BaseTable
 {
 	/// <summary>
-	/// Event monster row; SetData reads no columns, so Kind stays 0.
+	/// Event monster row: its kind.
 	/// </summary>
 	public class NrEventMonsterInfoData : ISetRow
 	{
@@ -13,6 +13,8 @@ namespace BaseTable
 
 		public void SetData(NDataReader.Row row)
 		{
+			int column = 0;
+			row.GetColumn(column++, out Kind);
 		}
 	}
 }

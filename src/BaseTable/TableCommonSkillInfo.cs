@@ -11,12 +11,11 @@ namespace BaseTable
 		{ }
 
 		/// <summary>
-		/// Only kinds that already have a list are updated. This class never creates one, so other
-		/// kinds are dropped silently.
+		/// The first row of a kind creates its list.
 		/// </summary>
 		public void Add(NrCommonSkillDataInfo info)
 		{
-			if (_dicCSInfo.ContainsKey(info.skillKind) == false) return;
+			if (_dicCSInfo.ContainsKey(info.skillKind) == false) _dicCSInfo.Add(info.skillKind, new List<NrCommonSkillDataInfo>());
 
 			List<NrCommonSkillDataInfo> infos = _dicCSInfo[info.skillKind];
 			AddToList(infos, info);

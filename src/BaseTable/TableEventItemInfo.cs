@@ -23,12 +23,16 @@ namespace BaseTable
 		}
 
 
-		/// <summary>
-		/// This overload ignores its argument, so rows passed here never reach the dictionary and
-		/// Get returns null for every kind.
-		/// </summary>
 		public void Add(ISetRow data)
 		{
+			NrEventItemInfoData info = data as NrEventItemInfoData;
+			if (info == null)
+			{
+				NDebug.LogError("NrEventItemInfoData cast failed");
+				return;
+			}
+
+			Add(info);
 		}
 
 

@@ -32,7 +32,6 @@ namespace BaseTable
 				NDebug.LogError("Casting Failed : NrEventMonsterInfoData");
 				return;
 			}
-			// Since every row's Kind is 0, only the first row added is stored.
 			Add(tdata);
 		}
 
