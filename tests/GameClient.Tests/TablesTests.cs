@@ -1,0 +1,147 @@
+using System.Collections.Generic;
+using System.IO;
+using BaseTable;
+using NLibCs;
+using Xunit;
+
+// Data tables loaded through NLibCs stand-in from small texts in its format: a "[Table]" line,
+// then one row a line, columns separated by tabs.
+public class TablesTests
+{
+	private static string Table(params string[][] rows)
+	{
+		List<string> lines = new List<string> { "[Table]" };
+		foreach (string[] row in rows)
+			lines.Add(string.Join("\t", row));
+		return string.Join("\n", lines) + "\n";
+	}
+
+	// kind, name, type, use type, value1 or buff list, value2..7, skill, icon, volume icon,
+	// instruction, instruction2, atlas, sorting group, grade, visible, get type, 2 skipped, adding type
+	private static string[] ItemRow(string kind, string name, string type, string value1)
+	{
+		return new[] { kind, name, type, "0", value1, "2", "3", "4", "5", "6", "7", "(20:3)", "icon", "", "", "", "", "0", "1", "1", "0", "", "", "0" };
+	}
+
+	private static void LoadItems(string text)
+	{
+		NDataGenericLoader.LoadFrom(Table(new[] { "101", "1", "0", "0", "0", "3001", "PERCENT", "500" },
+			new[] { "102", "1", "0", "0", "0", "3002", "", "7" }),
+			TableBuffElemInfo.Instance, () => new NrBuffElemInfo(), TableBuffElemInfo.UserParse);
+		NDataGenericLoader.LoadFrom(text, TableItemInfo.Instance, () => new NrItemDataInfo(), TableItemInfo.UserParse);
+	}
+
+	[Fact]
+	public void ItemTable_ThroughUserParse_ResolvesBuffElements()
+	{
+		LoadItems(Table(ItemRow("1", "Potion", "3", "101:0:999:102"), ItemRow("2", "Wood", "1", "9")));
+
+		NrItemDataInfo potion = TableItemInfo.Instance.Get(1);
+		List<NrBuffElemInfo> buffs = new List<NrBuffElemInfo>();
+		Assert.True(TableItemInfo.Instance.GetBuffElems(1, ref buffs));
+		Assert.Equal(new[] { 101, 102 }, buffs.ConvertAll(b => b.uid));
+		Assert.Equal(0, potion.itemvalue1);
+		Assert.Equal(20, potion.skillkind);
+		Assert.Equal(3, potion.skilllevel);
+		Assert.Equal(7, potion.itemvalue7);
+		Assert.Equal(9, TableItemInfo.Instance.Get(2).itemvalue1);
+		Assert.Null(TableItemInfo.Instance.Get(3));
+	}
+
+	[Fact]
+	public void ItemTable_RTPatch_ReplacesTheRowOfItsKind()
+	{
+		LoadItems(Table(ItemRow("1", "Potion", "3", "101"), ItemRow("2", "Wood", "1", "9")));
+
+		NDataGenericLoader.RTPatch(Table(ItemRow("2", "Oak", "1", "12")), TableItemInfo.Instance, () => new NrItemDataInfo());
+
+		Assert.Equal("Oak", TableItemInfo.Instance.Get(2).itemName);
+		Assert.Equal(12, TableItemInfo.Instance.Get(2).itemvalue1);
+		Assert.Equal("Potion", TableItemInfo.Instance.Get(1).itemName);
+	}
+
+	[Fact]
+	public void EventItemTable_KeyedByKind_FirstRowKept()
+	{
+		NDataGenericLoader.LoadFrom(Table(new[] { "5", "Box", "1", "2", "10" }, new[] { "6", "Key" }, new[] { "5", "Other" }),
+			TableEventItemInfo.Instance, () => new NrEventItemInfoData());
+
+		Assert.Equal("Box", TableEventItemInfo.Instance.Get(5).Name);
+		Assert.Equal(10, TableEventItemInfo.Instance.Get(5).Value1);
+		Assert.Equal("Key", TableEventItemInfo.Instance.Get(6).Name);
+	}
+
+	[Fact]
+	public void Row_MissingOrNonNumericColumn_GivesZeroOrEmpty()
+	{
+		NDataGenericLoader.LoadFrom(Table(new[] { "8", "Bag", "x", "3" }), TableEventItemInfo.Instance, () => new NrEventItemInfoData());
+
+		NrEventItemInfoData bag = TableEventItemInfo.Instance.Get(8);
+		Assert.Equal(0, bag.ItemType);
+		Assert.Equal(3, bag.UseType);
+		Assert.Equal(0, bag.Value6);
+		Assert.Equal(string.Empty, bag.Instruction);
+	}
+
+	[Fact]
+	public void FilteringTable_IsAListInFileOrder_AndAReloadReplacesIt()
+	{
+		string text = Table(new[] { "1", "bad" }, new[] { "1", "worse" });
+		NDataGenericLoader.LoadFrom(text, TableFiltering.Instance, () => new NrFilteringInfo());
+		NDataGenericLoader.LoadFrom(text, TableFiltering.Instance, () => new NrFilteringInfo());
+
+		Assert.Equal(new[] { "bad", "worse" }, TableFiltering.Instance.GetList().ConvertAll(f => f.strFilteringData));
+	}
+
+	[Fact]
+	public void ConstData_FromText_SetsFieldsByName_AndSkipsABadValue()
+	{
+		TableConstData consts = NrTSingleton<TableConstData>.Instance;
+
+		consts.RTPatch(Table(new[] { "CONST_SPEED_SCOUT", "7" }, new[] { "CONST_GUILDMASTER_OUT_TIME", "8000000000" },
+			new[] { "CONST_FREE_BUILD_TIME", "soon" }));
+
+		Assert.Equal(7, consts.CONST_SPEED_SCOUT);
+		Assert.Equal(8000000000L, consts.CONST_GUILDMASTER_OUT_TIME);
+		Assert.Equal(300, consts.CONST_FREE_BUILD_TIME);
+	}
+
+	[Fact]
+	public void GD_Monster_LoadsItsTwoFilesFromTheDataFolder()
+	{
+		string folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+		Directory.CreateDirectory(Path.Combine(folder, "ndt/common"));
+		File.WriteAllText(Path.Combine(folder, "ndt/common/common_monster_info.txt"), Table(new[] { "301", "Crab", "1", "4", "50",
+			"11", "i1", "n1", "12", "i2", "n2", "0", "", "", "0", "", "", "0", "", "", "7", "Pinches" }));
+		File.WriteAllText(Path.Combine(folder, "ndt/common/common_monster_pirate_info.txt"), Table(new[] { "401", "Hook", "2", "9", "80",
+			"0", "0", "0", "0", "0", "3", "Sails" }));
+		NDataReader.DataFolder = folder;
+
+		GD_Monster monsters = new GD_Monster();
+
+		Assert.Equal("Crab", monsters.Get(301).MonsterName);
+		Assert.Equal(12, monsters.Get(301).MonsterRewards[1].Kind);
+		Assert.Equal("Pinches", monsters.Get(301).MonsterInstruction);
+		Assert.Equal(9, monsters.GetPirate(401).MonsterLevel);
+		Assert.Null(monsters.Get(401));
+		NDataReader.DataFolder = string.Empty;
+		Directory.Delete(folder, true);
+	}
+
+	[Fact]
+	public void TreasureTable_TakesNamesFromTheTexts_AndParsesLevels()
+	{
+		NTextManager.Instance.LoadTextGroupFromContext("localization", Table(new[] { "TR_COMPASS", "Golden compass" }));
+		Assert.Equal("Golden compass", NTextManager.Instance.GetText("TR_COMPASS"));
+
+		// kind, name, set kind, set name, position, buffs, 10 levels "exp:buff", buff name, illust
+		NDataGenericLoader.LoadFrom(Table(new[] { "200001", "TR_COMPASS", "1", "TR_SET", "2", "3001",
+			"0:100", "10:200", "30:300", "60:400", "100:500", "150:600", "210:700", "280:800", "360:900", "450:1000", "TR_BUFF", "img" }),
+			NrTSingleton<TableTreasureInfo>.Instance, () => new NrTreasureDataInfo());
+
+		NrTreasureDataInfo compass = NrTSingleton<TableTreasureInfo>.Instance.Get(200001);
+		Assert.Equal("Golden compass", compass.treasureName);
+		Assert.Equal(2, compass.GetTreasureLevel(15));
+		Assert.Equal(200, compass.GetRewardByLevel(2));
+	}
+}
