@@ -11,7 +11,6 @@ public static class Program
     public static void Main(string[] args)
     {
         Application.persistentDataPath = Path.GetFullPath("persistent");
-        Directory.CreateDirectory(Application.persistentDataPath);
         GameObject go = new GameObject("GameMain");
         GameMain main = go.AddComponent<GameMain>();
         main.dataPath = args.Length > 0 ? args[0] : "data/";

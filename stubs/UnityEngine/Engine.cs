@@ -138,8 +138,17 @@ namespace UnityEngine
 	{
 		public static bool isPlaying { get { return true; } }
 
-		/// <summary>Settable in the stand-in; by default the PersistentData folder beside the program.</summary>
-		public static string persistentDataPath { get; set; } = Path.Combine(AppContext.BaseDirectory, "PersistentData");
+		static string s_PersistentDataPath;
+
+		/// <summary>
+		/// Settable in the stand-in; by default the PersistentData folder beside the program. The folder
+		/// exists, as Unity's does.
+		/// </summary>
+		public static string persistentDataPath
+		{
+			get { return s_PersistentDataPath ?? (persistentDataPath = Path.Combine(AppContext.BaseDirectory, "PersistentData")); }
+			set { Directory.CreateDirectory(value); s_PersistentDataPath = value; }
+		}
 
 		public static AsyncOperation LoadLevelAsync(string name) { return LoadLevel(name, false); }
 		public static AsyncOperation LoadLevelAdditiveAsync(string name) { return LoadLevel(name, true); }

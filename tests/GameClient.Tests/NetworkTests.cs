@@ -1,0 +1,68 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Threading;
+using GameServer;
+using NLibCs;
+using UnityEngine;
+using Xunit;
+
+namespace GameClient.Tests
+{
+	// The start against the game server stand-in on loopback.
+	public class NetworkTests
+	{
+		static string DataFolder()
+		{
+			DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, "GameClient.sln"))) dir = dir.Parent;
+			return Path.Combine(dir.FullName, "data") + "/";
+		}
+
+		// Runs one-second frames, with a little real time for the network, until done says so.
+		static bool RunUntil(Func<bool> done)
+		{
+			for (int i = 0; i < 400 && !done(); ++i)
+			{
+				Engine.RunFrame(1f);
+				Thread.Sleep(10);
+			}
+			return done();
+		}
+
+		[Fact]
+		public void StartTakesKeysThenRequestsAndAppliesThePatch()
+		{
+			string patchFile = Path.GetTempFileName();
+			File.WriteAllText(patchFile, "2026121401 'ndt/common/common_const_info.txt' &[Table]\nCONST_SPEED_SAIL\t9$ "
+				+ "'language/en/localization_en.txt' &[Table]\nPATCHED_KEY\tpatched text$");
+			StandInServer server = new StandInServer(0, patchFile);
+			server.Start();
+			StringWriter output = new StringWriter();
+			TextWriter console = Console.Out;
+			Console.SetOut(TextWriter.Synchronized(output));
+			try
+			{
+				GameMain main = new GameObject("main").AddComponent<GameMain>();
+				main.dataPath = DataFolder();
+				main.serverPort = server.Port;
+
+				Assert.True(RunUntil(() => RTPatch.Instance.version == 2026121401));
+				Assert.Equal(9, NrTSingleton<TableConstData>.Instance.CONST_SPEED_SAIL);
+				Assert.Equal("patched text", NTextManager.Instance.GetText("PATCHED_KEY"));
+
+				Inventory.Instance.AddNewItemKind(new List<int> { 1001, 1002 });
+				Inventory.Instance.ReqRemoveNewItem();
+				Assert.True(RunUntil(() => output.ToString().Contains("item kind 1002")));
+				Assert.Contains("received GS_NEWITEM_DELETE_REQ", output.ToString());
+				Assert.Contains("item kind 1001", output.ToString());
+			}
+			finally
+			{
+				Console.SetOut(console);
+				Engine.Quit();
+				server.Stop();
+			}
+		}
+	}
+}
