@@ -112,7 +112,7 @@ namespace BaseTable
 
 				// A value like "10~20@5" becomes from 10 with range 10. Unparsable parts are
 				// skipped, so "abc" yields 0 and 0.
-				string[] splits_ = tag.TrimEnd('@').Split('~');	// '@' Length 가 여러개 붙여져 있는 경우가 있음.
+				string[] splits_ = (xIdx >= 0 ? tag.Remove(xIdx) : tag).Split('~');	// '@' Length 가 여러개 붙여져 있는 경우가 있음.
 
 				for (int i = 0; i < splits_.Length; ++i)
 				{

@@ -104,6 +104,7 @@ namespace BaseTable
 				while((idx=strParent.IndexOf(')', idx)) != -1)
 				{
 					strParent = strParent.Substring(idx + 1);
+					idx = 0;
 					if (strParent == string.Empty)
 					{
 						break;

@@ -144,4 +144,34 @@ public class TablesTests
 		Assert.Equal(2, compass.GetTreasureLevel(15));
 		Assert.Equal(200, compass.GetRewardByLevel(2));
 	}
+	[Fact]
+	public void BuffElement_RangedLevel_TakesItsSnapAfterTheAt()
+	{
+		NrBuffElemInfo buff = new NrBuffElemInfo();
+		NDataReader dr = new NDataReader();
+		dr.LoadFrom(Table(new[] { "103", "1", "0", "0", "0", "3001", "", "10~20@5", "30@@" }));
+		dr.BeginSection("[Table]");
+		foreach (NDataReader.Row row in dr)
+			buff.SetData(row);
+
+		NrBuffElemInfo.LVDATA level;
+		Assert.True(buff.GetLevelData(1, out level));
+		Assert.Equal(new NrBuffElemInfo.LVDATA(10, 10, 5), level);
+		Assert.True(buff.GetLevelData(2, out level));
+		Assert.Equal(30, level.quantity);
+	}
+
+	[Fact]
+	public void GuildResearch_ParentsJoinedByTheirOperators()
+	{
+		NrGuildResearchInfo research = new NrGuildResearchInfo();
+		NDataReader dr = new NDataReader();
+		dr.LoadFrom(Table(new[] { "1", "0", "1", "1", "", "", "", "", "0", "", "0", "", "(0:1000:10)|(0:2:1)&(0:3:1)" }));
+		dr.BeginSection("[Table]");
+		foreach (NDataReader.Row row in dr)
+			research.SetData(row);
+
+		Assert.Equal(3, research.reqParents.Count);
+		Assert.Equal(new[] { Skill.Tree.INode.Operation.OR, Skill.Tree.INode.Operation.AND }, research.operations);
+	}
 }
