@@ -39,8 +39,11 @@ namespace GameClient.Tests
 			StandInServer server = new StandInServer(0, patchFile);
 			server.Start();
 			StringWriter output = new StringWriter();
-			TextWriter console = Console.Out;
-			Console.SetOut(TextWriter.Synchronized(output));
+			TextWriter console = Console.Out, synchronized = TextWriter.Synchronized(output);
+			Func<string> printed = () => { lock (synchronized) return output.ToString(); };
+			Console.SetOut(synchronized);
+			// no saved patch: the start begins at version 0
+			RTPatch.Instance.CheckVersion(0, "en");
 			try
 			{
 				GameMain main = new GameObject("main").AddComponent<GameMain>();
@@ -53,15 +56,16 @@ namespace GameClient.Tests
 
 				Inventory.Instance.AddNewItemKind(new List<int> { 1001, 1002 });
 				Inventory.Instance.ReqRemoveNewItem();
-				Assert.True(RunUntil(() => output.ToString().Contains("item kind 1002")));
-				Assert.Contains("received GS_NEWITEM_DELETE_REQ", output.ToString());
-				Assert.Contains("item kind 1001", output.ToString());
+				Assert.True(RunUntil(() => printed().Contains("item kind 1002")));
+				Assert.Contains("received GS_NEWITEM_DELETE_REQ", printed());
+				Assert.Contains("item kind 1001", printed());
 			}
 			finally
 			{
 				Console.SetOut(console);
 				Engine.Quit();
 				server.Stop();
+				RTPatch.Instance.CheckVersion(0, "en");
 			}
 		}
 	}

@@ -42,7 +42,8 @@ public class StartTests
 			GameMain main = new GameObject("GameMain").AddComponent<GameMain>();
 			main.dataPath = Path.Combine(RepoFolder(), "data");
 			main.serverPort = ClosedPort();
-			for (int i = 0; i < 100 && !UProgress.isComplete; ++i)
+			// UProgress is static: the first frame runs Start whatever an earlier run left there
+			for (int i = 0; i == 0 || (i < 100 && !UProgress.isComplete); ++i)
 				Engine.RunFrame(1f / 30f);
 			Assert.True(UProgress.isComplete);
 		}

@@ -97,13 +97,14 @@ public class TablesTests
 	public void ConstData_FromText_SetsFieldsByName_AndSkipsABadValue()
 	{
 		TableConstData consts = NrTSingleton<TableConstData>.Instance;
+		int buildTime = consts.CONST_FREE_BUILD_TIME;
 
 		consts.RTPatch(Table(new[] { "CONST_SPEED_SCOUT", "7" }, new[] { "CONST_GUILDMASTER_OUT_TIME", "8000000000" },
 			new[] { "CONST_FREE_BUILD_TIME", "soon" }));
 
 		Assert.Equal(7, consts.CONST_SPEED_SCOUT);
 		Assert.Equal(8000000000L, consts.CONST_GUILDMASTER_OUT_TIME);
-		Assert.Equal(300, consts.CONST_FREE_BUILD_TIME);
+		Assert.Equal(buildTime, consts.CONST_FREE_BUILD_TIME);
 	}
 
 	[Fact]
