@@ -12,13 +12,6 @@ namespace GameClient.Tests
 	// The start against the game server stand-in on loopback.
 	public class NetworkTests
 	{
-		static string DataFolder()
-		{
-			DirectoryInfo dir = new DirectoryInfo(AppContext.BaseDirectory);
-			while (!File.Exists(Path.Combine(dir.FullName, "GameClient.sln"))) dir = dir.Parent;
-			return Path.Combine(dir.FullName, "data") + "/";
-		}
-
 		// Runs one-second frames, with a little real time for the network, until done says so.
 		static bool RunUntil(Func<bool> done)
 		{
@@ -47,7 +40,7 @@ namespace GameClient.Tests
 			try
 			{
 				GameMain main = new GameObject("main").AddComponent<GameMain>();
-				main.dataPath = DataFolder();
+				main.dataPath = Path.Combine(StartTests.RepoFolder(), "data");
 				main.serverPort = server.Port;
 
 				Assert.True(RunUntil(() => RTPatch.Instance.version == 2026121401));

@@ -11,7 +11,7 @@ using Xunit;
 // The program's start (GameMain) run for some frames on the shipped data/ folder.
 public class StartTests
 {
-	private static string RepoFolder()
+	internal static string RepoFolder()
 	{
 		string dir = AppContext.BaseDirectory;
 		while (!File.Exists(Path.Combine(dir, "GameClient.sln")))
