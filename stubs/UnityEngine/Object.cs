@@ -75,7 +75,6 @@ namespace UnityEngine
 		public bool isStatic;
 		public string tag = "Untagged";
 		public Transform transform { get; private set; }
-		public bool activeSelf { get { return m_Active; } }
 		public bool activeInHierarchy { get { return m_Active && (transform.parent == null || transform.parent.gameObject.activeInHierarchy); } }
 
 		public GameObject() : this("New Game Object") { }

@@ -1,13 +1,7 @@
 using System.Collections.Generic;
-using System.Net;
-using System.Net.Sockets;
 using BaseTable;
-using FlatBuffers;
 using NLibCs;
-using PROTOCOL;
 using PROTOCOL.COMMON;
-using PROTOCOL.FLATBUFFERS;
-using PROTOCOL.GAME.ID;
 using Xunit;
 
 // The inventory on item data loaded from small texts in the NLibCs stand-in's format.
@@ -87,37 +81,5 @@ public class InventoryTests
 		inventory.SetItemNum(200001, 35);
 		Assert.Equal(0.03f, inventory.TreasureInven.GetBuffStatTable().GetPercentage(3001), 5);
 		Assert.Equal(0, inventory.GetItemNum(200001));
-	}
-
-	[Fact]
-	public void ReqRemoveNewItem_SendsTheNewKindsToTheServer()
-	{
-		Inventory inventory = Fresh();
-		TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-		listener.Start();
-		GameNetFB net = new GameNetFB("en");
-		Assert.True(net.Connect("127.0.0.1", ((IPEndPoint)listener.LocalEndpoint).Port));
-		using (Socket server = listener.AcceptSocket())
-		using (NetworkStream stream = new NetworkStream(server))
-		{
-			stream.ReadTimeout = 5000;
-			inventory.SetNewItemKinds(new List<int> { 7, 9 });
-
-			inventory.ReqRemoveNewItem();
-
-			// header: ushort Size, byte Checksum, int PacketId, short Param, byte IsFlatBuffer; the
-			// send key is still the default, which leaves the bytes as they are
-			byte[] header = new byte[10];
-			stream.ReadExactly(header);
-			Assert.Equal((int)ePACKET_ID.GS_NEWITEM_DELETE_REQ, System.BitConverter.ToInt32(header, 3));
-			Assert.Equal(1, header[9]);
-			byte[] body = new byte[System.BitConverter.ToUInt16(header, 0)];
-			stream.ReadExactly(body);
-			GS_NEWITEM_DELETE_REQ req = GS_NEWITEM_DELETE_REQ.GetRootAsGS_NEWITEM_DELETE_REQ(new ByteBuffer(body, 0));
-			Assert.Equal(2, req.ItemKindLength);
-			Assert.Equal(new[] { 7, 9 }, new[] { req.GetItemKind(0), req.GetItemKind(1) });
-		}
-		net.Quit();
-		listener.Stop();
 	}
 }

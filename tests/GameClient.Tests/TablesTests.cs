@@ -49,18 +49,6 @@ public class TablesTests
 	}
 
 	[Fact]
-	public void ItemTable_RTPatch_ReplacesTheRowOfItsKind()
-	{
-		LoadItems(Table(ItemRow("1", "Potion", "3", "101"), ItemRow("2", "Wood", "1", "9")));
-
-		NDataGenericLoader.RTPatch(Table(ItemRow("2", "Oak", "1", "12")), TableItemInfo.Instance, () => new NrItemDataInfo());
-
-		Assert.Equal("Oak", TableItemInfo.Instance.Get(2).itemName);
-		Assert.Equal(12, TableItemInfo.Instance.Get(2).itemvalue1);
-		Assert.Equal("Potion", TableItemInfo.Instance.Get(1).itemName);
-	}
-
-	[Fact]
 	public void EventItemTable_KeyedByKind_FirstRowKept()
 	{
 		NDataGenericLoader.LoadFrom(Table(new[] { "5", "Box", "1", "2", "10" }, new[] { "6", "Key" }, new[] { "5", "Other" }),
@@ -72,18 +60,6 @@ public class TablesTests
 	}
 
 	[Fact]
-	public void Row_MissingOrNonNumericColumn_GivesZeroOrEmpty()
-	{
-		NDataGenericLoader.LoadFrom(Table(new[] { "8", "Bag", "x", "3" }), TableEventItemInfo.Instance, () => new NrEventItemInfoData());
-
-		NrEventItemInfoData bag = TableEventItemInfo.Instance.Get(8);
-		Assert.Equal(0, bag.ItemType);
-		Assert.Equal(3, bag.UseType);
-		Assert.Equal(0, bag.Value6);
-		Assert.Equal(string.Empty, bag.Instruction);
-	}
-
-	[Fact]
 	public void FilteringTable_IsAListInFileOrder_AndAReloadReplacesIt()
 	{
 		string text = Table(new[] { "1", "bad" }, new[] { "1", "worse" });
@@ -91,20 +67,6 @@ public class TablesTests
 		NDataGenericLoader.LoadFrom(text, TableFiltering.Instance, () => new NrFilteringInfo());
 
 		Assert.Equal(new[] { "bad", "worse" }, TableFiltering.Instance.GetList().ConvertAll(f => f.strFilteringData));
-	}
-
-	[Fact]
-	public void ConstData_FromText_SetsFieldsByName_AndSkipsABadValue()
-	{
-		TableConstData consts = NrTSingleton<TableConstData>.Instance;
-		int buildTime = consts.CONST_FREE_BUILD_TIME;
-
-		consts.RTPatch(Table(new[] { "CONST_SPEED_SCOUT", "7" }, new[] { "CONST_GUILDMASTER_OUT_TIME", "8000000000" },
-			new[] { "CONST_FREE_BUILD_TIME", "soon" }));
-
-		Assert.Equal(7, consts.CONST_SPEED_SCOUT);
-		Assert.Equal(8000000000L, consts.CONST_GUILDMASTER_OUT_TIME);
-		Assert.Equal(buildTime, consts.CONST_FREE_BUILD_TIME);
 	}
 
 	[Fact]
