@@ -21,6 +21,13 @@ namespace GameClient.Tests
 			manager.ReleaseInstance(7, clone);
 			Assert.Same(clone, manager.AcquireInstance(7));
 			Assert.Null(manager.AcquireInstance(8));
+
+			// a prefab with a DM_CastleInfo child gets the castle info dialog in each clone
+			GameObject castle = new GameObject("castle");
+			castle.AddComponent<RecycleProp>();
+			new GameObject("DM_CastleInfo").transform.parent = castle.transform;
+			manager.RegistRecycleObject(9, 1, castle);
+			Assert.NotNull(manager.AcquireInstance(9).GetComponent<RecycleProp>().CastleInfoDlg);
 			UnityEngine.Object.Destroy(holder);
 		}
 

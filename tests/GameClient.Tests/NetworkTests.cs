@@ -26,10 +26,8 @@ namespace GameClient.Tests
 		[Fact]
 		public void StartTakesKeysThenRequestsAndAppliesThePatch()
 		{
-			string patchFile = Path.GetTempFileName();
-			File.WriteAllText(patchFile, "2026121401 'ndt/common/common_const_info.txt' &[Table]\nCONST_SPEED_SAIL\t9$ "
-				+ "'language/en/localization_en.txt' &[Table]\nPATCHED_KEY\tpatched text$");
-			StandInServer server = new StandInServer(0, patchFile);
+			// the patch file of the README's start command
+			StandInServer server = new StandInServer(0, Path.Combine(StartTests.RepoFolder(), "data", "rtpatch.txt"));
 			server.Start();
 			StringWriter output = new StringWriter();
 			TextWriter console = Console.Out, synchronized = TextWriter.Synchronized(output);
@@ -43,9 +41,9 @@ namespace GameClient.Tests
 				main.dataPath = Path.Combine(StartTests.RepoFolder(), "data");
 				main.serverPort = server.Port;
 
-				Assert.True(RunUntil(() => RTPatch.Instance.version == 2026121401));
+				Assert.True(RunUntil(() => RTPatch.Instance.version == 2));
 				Assert.Equal(9, NrTSingleton<TableConstData>.Instance.CONST_SPEED_SAIL);
-				Assert.Equal("patched text", NTextManager.Instance.GetText("PATCHED_KEY"));
+				Assert.Equal("Defeat the two crabs", NTextManager.Instance.GetText("STORY_1_OBJECTIVE"));
 
 				Inventory.Instance.AddNewItemKind(new List<int> { 1001, 1002 });
 				Inventory.Instance.ReqRemoveNewItem();

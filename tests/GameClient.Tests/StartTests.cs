@@ -46,6 +46,7 @@ public class StartTests
 			for (int i = 0; i == 0 || (i < 100 && !UProgress.isComplete); ++i)
 				Engine.RunFrame(1f / 30f);
 			Assert.True(UProgress.isComplete);
+			Assert.NotNull(FontLocalizerManager.Instance.GetCurFont());
 		}
 		finally
 		{
