@@ -35,33 +35,22 @@ namespace GameLogic.Field
 
 		public void MakeWayPoint()
 		{
+			List<Vertex> all = new List<Vertex>();
 			for (int i = 0; i < _blocks.Length; ++i)
-				foreach (Vertex vtx in _blocks[i])
-					vtx.edges.Clear();
+				all.AddRange(_blocks[i]);
+			foreach (Vertex vtx in all)
+				vtx.edges.Clear();
 
-			for (int i = 0; i < _blocks.Length; ++i)
+			// Each pair is joined once, from the later vertex.
+			for (int n = 0; n < all.Count; ++n)
 			{
-				List<Vertex> block = _blocks[i];
-				for (int n = 0; n < block.Count; ++n)
+				for (int m = 0; m < n; ++m)
 				{
-					Vertex vtx = block[n];
-					foreach (int nbIdx in _GetNearBlocks(vtx.pos))
+					if (_IsVisible(all[n].pos, all[m].pos))
 					{
-						// Each pair is joined once: inside a block from the later vertex, across
-						// blocks from the block with the higher index.
-						if (nbIdx > i)
-							continue;
-						List<Vertex> other = _blocks[nbIdx];
-						int end = (nbIdx == i) ? n : other.Count;
-						for (int m = 0; m < end; ++m)
-						{
-							if (_IsVisible(vtx.pos, other[m].pos))
-							{
-								Edge edge = new Edge(vtx, other[m]);
-								vtx.edges.Add(edge);
-								other[m].edges.Add(edge);
-							}
-						}
+						Edge edge = new Edge(all[n], all[m]);
+						all[n].edges.Add(edge);
+						all[m].edges.Add(edge);
 					}
 				}
 			}
