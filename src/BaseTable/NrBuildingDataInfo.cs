@@ -114,7 +114,7 @@ namespace BaseTable
 				if (tokensSlotInfo.Length >= 2)
 				{
 					int[] slot = new int[VALUE_COUNT];
-					for (int i = 0; i < VALUE_COUNT; ++i)
+					for (int i = 0; i < VALUE_COUNT && i < tokensSlotInfo.Length; ++i)
 						int.TryParse(tokensSlotInfo[i], out slot[i]);
 
 					// id 가 0인것은 skip
