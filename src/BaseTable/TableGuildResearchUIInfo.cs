@@ -71,7 +71,7 @@ namespace BaseTable
 					string[] sArrReq = sArrReqs[i].Split(new char[] { '(', ':', ')' });
 					// Same "(a:b:c)" layout as the research parents, but here the second and third
 					// values are read as x and y positions.
-					_branchList.Add(new BranchInfo(short.Parse(sArrReq[1]), short.Parse(sArrReq[2])));
+					_branchList.Add(new BranchInfo(short.Parse(sArrReq[2]), short.Parse(sArrReq[3])));
 				}
 			}
 
