@@ -85,6 +85,7 @@ namespace BaseTable
 				while ((pos = reqSkill.IndexOf(')', pos)) != -1)
 				{
 					reqSkill = reqSkill.Substring(pos + 1);
+					pos = 0;
 
 					if (string.Empty == reqSkill)
 						break;
