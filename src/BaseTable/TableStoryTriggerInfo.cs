@@ -128,6 +128,7 @@ namespace BaseTable
 		public void Clear ()
 		{
 			_storyData.Clear();
+			_storyPos.Clear();
 		}
 
 		public void Add(ISetRow data)
