@@ -233,6 +233,8 @@ namespace Framework.CFSM
 						state.myFsm = null;
 						state.ClearData ();
                         state.OnClear();
+                        _stateList.RemoveAt (iLoop);
+                        --iLoop;
                     }
 				}
 			}
