@@ -29,6 +29,9 @@ namespace Framework.WellRandom
 
 			// Mixes the seed so that small nearby seeds do not fill the state with nearby values.
 			seed = ~seed * seed;
+			// Seeds 0 and -1 mix to zero, which would leave every state word zero; an odd value
+			// never comes out of the mix, so it keeps these seeds distinct from all others.
+			if ( seed == 0 ) seed = seedValue | 1;
 
 			for ( int i = 0; i < state.Length; ++i )
 			{
