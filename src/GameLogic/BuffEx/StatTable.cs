@@ -151,7 +151,7 @@ namespace GameLogic.BuffEx
 			if(!pBuffTable)
 				return;
 
-			var __iter = m_stats.GetEnumerator();
+			var __iter = new List<KeyValuePair<int, double>>(m_stats).GetEnumerator();
 			while(__iter.MoveNext())
 			{
 				BuffUnit buff;
@@ -159,8 +159,7 @@ namespace GameLogic.BuffEx
 				if(!pBuffTable.GetFigure(__iter.Current.Key, out buff) || buff.zero)
 					continue;
 
-				// Only the value of an existing key is replaced, which leaves the dictionary's key
-				// set unchanged during enumeration.
+				// The loop walks a copy, so replacing the value here does not end its enumeration.
 				m_stats[__iter.Current.Key] = BuffRef.CalculateBuffedStat(__iter.Current.Value, buff.percentage, buff.value);
 			}
 		}
