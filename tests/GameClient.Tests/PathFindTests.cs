@@ -71,6 +71,16 @@ namespace GameClient.Tests
 		}
 
 		[Fact]
+		public void AllyFenceAtTheMapEdgeIsSetAndReset()
+		{
+			FieldMap map = MakeIslandMap();
+			map.SetOccupancy(31, 31, Field.Occupancy.AllyFence, 2, false);
+			Assert.True(map.IsOccupancy(31, 31, Field.Occupancy.AllyFence));
+			map.ResetOccupancy(31, 31, 2, true);
+			Assert.False(map.IsOccupancy(31, 31, Field.Occupancy.AllyFence));
+		}
+
+		[Fact]
 		public void SaveAndLoadKeepCellsAndPorts()
 		{
 			FieldMap map = MakeIslandMap();

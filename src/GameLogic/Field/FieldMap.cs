@@ -452,6 +452,7 @@ public class FieldMap : PathFind.IPathFindGridMap
 		{
 			for (int curX = x; curX < right; ++curX)
 			{
+				if (curX >= MAP_CELL_SIZE || curY >= MAP_CELL_SIZE) continue;
 				FieldCell cell = this[curX, curY];
 				cell.jumpoint = false;
 				cell.boundary = false;
@@ -517,8 +518,10 @@ public class FieldMap : PathFind.IPathFindGridMap
 				if (x < 0 || x >= MAP_CELL_SIZE) continue;
 				if (this[x, y].occupancy != Field.Occupancy.FixtureIsland) continue;
 				newKey = Field.GetPosKey(x, y);
-				if (_dicPortIdByPos.TryGetValue(newKey, out portId))
+				int foundId;
+				if (_dicPortIdByPos.TryGetValue(newKey, out foundId))
 				{
+					portId = foundId;
 					// Shrinking right and top ends the inner loop and keeps the outer loop from
 					// running again. After the search they hold the found cell's x and y, which
 					// become the port's new stored position.
