@@ -20,7 +20,7 @@ public sealed class CASH_POINT_USER_INFO : Table {
   public byte GetLoadName(int j) { int o = __offset(12); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int LoadNameLength { get { int o = __offset(12); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetLoadNameBytes() { int o = __offset(12); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetLoadNameBytes() { return __vector_as_span(12); }
 #else
   public ArraySegment<byte>? GetLoadNameBytes() { return __vector_as_arraysegment(12); }
 #endif
