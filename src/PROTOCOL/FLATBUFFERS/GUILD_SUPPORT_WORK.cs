@@ -13,7 +13,7 @@ public sealed class GUILD_SUPPORT_WORK : Table {
   public byte GetLordName(int j) { int o = __offset(4); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int LordNameLength { get { int o = __offset(4); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetLordNameBytes() { int o = __offset(4); return o != 0 ? __vector_as_span<byte>(o, 1) : null; }
+  public Span<byte> GetLordNameBytes() { int o = __offset(4); return o != 0 ? __vector_as_span<byte>(4, 1) : null; }
 #else
   public ArraySegment<byte>? GetLordNameBytes() { return __vector_as_arraysegment(4); }
 #endif
