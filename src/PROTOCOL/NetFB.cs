@@ -207,8 +207,8 @@ namespace PROTOCOL
                 NDebug.LogError(e.Message, new object[0]);
                 return false;
             }
-            // Registered on every successful connect; Quit removes it, so a reconnect without Quit
-            // would register it twice.
+            // Registered on every successful connect; Quit removes it, and the connects and
+            // reconnects quit a leftover socket first, so it is never registered twice.
             NrTSingleton<NrUpdateProcessor>.Instance.AddUpdate(new UpdateFunc(UpdateReceive));
             return _socket.Connected;
         }
@@ -277,11 +277,23 @@ namespace PROTOCOL
 
         public bool ReConnectServer()
         {
+            if (_socket != null)
+            {
+                Socket oldSocket = _socket;
+                Quit();
+                oldSocket.Close();
+            }
             return ConnectServer();
         }
 
         public void ReConnectServerAsync(_completeconnecting i_comp, _failconnecting i_fail)
         {
+            if (_socket != null)
+            {
+                Socket oldSocket = _socket;
+                Quit();
+                oldSocket.Close();
+            }
             _compfunc = i_comp;
             _failfunc = i_fail;
             ConnectServer(new AsyncCallback(ConnectCallBack));
