@@ -801,10 +801,21 @@ public class Inventory : NrTSingleton<Inventory>
         {
             BaseTable.NrBuffElemInfo temp = itemInfo.buffElems[i];
 
-            // Each property is removed as a whole, not reduced by the item's amount. Bonuses from
-            // other items on the same property are lost too.
-            m_itemActiveBuffTable.DeleteBuff(temp.buffProperty);
+            // Each property is reduced by this item's amount, so bonuses from other items on the
+            // same property stay.
+            double quantity = temp.MakeQuantity(itemInfo.itemvalue2, false);
+            DeleteBuffByProperty(m_itemActiveBuffTable, temp.buffProperty
+                , temp.isPercentage ? quantity : 0, !temp.isPercentage ? quantity : 0);
         }
+    }
+
+    // Takes off each kind of the property the one entry with these amounts, so entries that other
+    // items added to the same property stay.
+    private static void DeleteBuffByProperty(GameLogic.BuffEx.BuffTable buffTable, GameLogic.BuffEx.BuffProperty pProperty, double percentage, double value)
+    {
+        HashSet<int> doneKinds = new HashSet<int>();
+        buffTable.DeleteBuffsIf((ref GameLogic.BuffEx.BuffUnit v) => v.buffUID == pProperty.uniqueID
+            && v.percentage == percentage && v.value == value && doneKinds.Add(v.kind));
     }
 
     public GameLogic.BuffEx.BuffTable GetItemActiveBuffTable()
@@ -917,13 +928,13 @@ public class Inventory : NrTSingleton<Inventory>
                 continue;
 
             // This must pick the same slotCount - 1 entry as SetEquipmentBuffData. Otherwise the
-            // properties deleted here would not be the ones that were added.
+            // properties reduced here would not be the ones that were added.
             var buffElems = info.buffElemPerSlots[slotCount - 1];
             for (int j = 0; j < buffElems.Count; j++)
             {
-                // DeleteBuff takes only a property, so it removes that whole property from the
-                // table. Bonuses from other equipment that share the property go with it.
-                m_equipmentsBuffTable.DeleteBuff(buffElems[j].buffProperty);
+                // Only this piece's amounts are taken off the property, so bonuses from other
+                // equipment that share the property stay.
+                DeleteBuffByProperty(m_equipmentsBuffTable, buffElems[j].buffProperty, percentage, value);
             }
         }
     }

@@ -63,9 +63,16 @@ public class InventoryTests
 		Assert.Same(sword, inventory.GetEquipment(77));
 		Assert.Equal(2, sword._grade);
 
+		// a second piece with the same material keeps its bonus when the sword's is taken off
+		EQUIPMENT_INFO shield = new EQUIPMENT_INFO { _id = 78, _type = 1 };
+		shield._optMaterialKind[0] = 501;
+		shield._optPercentage[0] = 500;
 		inventory.SetEquipmentBuffData(sword);
-		Assert.Equal(1500, inventory.GetEquipmentsBuffTable().GetPercentage(3001));
+		inventory.SetEquipmentBuffData(shield);
+		Assert.Equal(2000, inventory.GetEquipmentsBuffTable().GetPercentage(3001));
 		inventory.DeleteEquipmentBuffData(sword);
+		Assert.Equal(500, inventory.GetEquipmentsBuffTable().GetPercentage(3001));
+		inventory.DeleteEquipmentBuffData(shield);
 		Assert.False(inventory.GetEquipmentsBuffTable().Contains(3001));
 	}
 
