@@ -54,7 +54,7 @@ public sealed class GS_ALL_OBJLIST_NFY : Table {
   public byte GetSzNickName(int j) { int o = __offset(50); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int SzNickNameLength { get { int o = __offset(50); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetSzNickNameBytes() { int o = __offset(50); return o != 0 ? __vector_as_span(o) : null; }
+  public Span<byte> GetSzNickNameBytes() { int o = __offset(50); return o != 0 ? __vector_as_span(50) : null; }
 #else
   public ArraySegment<byte>? GetSzNickNameBytes() { return __vector_as_arraysegment(50); }
 #endif
@@ -64,7 +64,7 @@ public sealed class GS_ALL_OBJLIST_NFY : Table {
   public sbyte GetPush(int j) { int o = __offset(58); return o != 0 ? bb.GetSbyte(__vector(o) + j * 1) : (sbyte)0; }
   public int PushLength { get { int o = __offset(58); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<sbyte> GetPushBytes() { int o = __offset(58); return o != 0 ? __vector_as_span(o) : null; }
+  public Span<sbyte> GetPushBytes() { int o = __offset(58); return o != 0 ? __vector_as_span(58) : null; }
 #else
   public ArraySegment<byte>? GetPushBytes() { return __vector_as_arraysegment(58); }
 #endif
@@ -72,7 +72,7 @@ public sealed class GS_ALL_OBJLIST_NFY : Table {
   public byte GetSzNewAuthKey(int j) { int o = __offset(62); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int SzNewAuthKeyLength { get { int o = __offset(62); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetSzNewAuthKeyBytes() { int o = __offset(62); return o != 0 ? __vector_as_span(o) : null; }
+  public Span<byte> GetSzNewAuthKeyBytes() { int o = __offset(62); return o != 0 ? __vector_as_span(62) : null; }
 #else
   public ArraySegment<byte>? GetSzNewAuthKeyBytes() { return __vector_as_arraysegment(62); }
 #endif

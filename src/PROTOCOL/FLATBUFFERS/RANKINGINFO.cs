@@ -17,7 +17,7 @@ public sealed class RANKINGINFO : Table {
   public byte GetGuildNickName(int j) { int o = __offset(6); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int GuildNickNameLength { get { int o = __offset(6); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetGuildNickNameBytes() { int o = __offset(6); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetGuildNickNameBytes() { int o = __offset(6); return o != 0 ? __vector_as_span(6) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetGuildNickNameBytes() { return __vector_as_arraysegment(6); }
 #endif
@@ -25,7 +25,7 @@ public sealed class RANKINGINFO : Table {
   public byte GetName(int j) { int o = __offset(10); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int NameLength { get { int o = __offset(10); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetNameBytes() { int o = __offset(10); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetNameBytes() { int o = __offset(10); return o != 0 ? __vector_as_span(10) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetNameBytes() { return __vector_as_arraysegment(10); }
 #endif

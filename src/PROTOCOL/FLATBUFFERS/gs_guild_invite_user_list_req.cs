@@ -16,7 +16,7 @@ public sealed class GS_GUILD_INVITE_USER_LIST_REQ : Table {
   public byte GetUserName(int j) { int o = __offset(8); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int UserNameLength { get { int o = __offset(8); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetUserNameBytes() { int o = __offset(8); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetUserNameBytes() { int o = __offset(8); return o != 0 ? __vector_as_span(8) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetUserNameBytes() { return __vector_as_arraysegment(8); }
 #endif

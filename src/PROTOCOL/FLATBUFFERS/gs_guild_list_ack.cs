@@ -17,21 +17,21 @@ public sealed class GS_GUILD_LIST_ACK : Table {
   public byte GetMasterName(int j) { int o = __offset(10); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int MasterNameLength { get { int o = __offset(10); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetMasterNameBytes() { int o = __offset(10); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetMasterNameBytes() { int o = __offset(10); return o != 0 ? __vector_as_span(10) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetMasterNameBytes() { return __vector_as_arraysegment(10); }
 #endif
   public byte GetGuildName(int j) { int o = __offset(12); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int GuildNameLength { get { int o = __offset(12); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetGuildNameBytes() { int o = __offset(12); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetGuildNameBytes() { int o = __offset(12); return o != 0 ? __vector_as_span(12) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetGuildNameBytes() { return __vector_as_arraysegment(12); }
 #endif
   public byte GetGuildNickName(int j) { int o = __offset(14); return o != 0 ? bb.Get(__vector(o) + j * 1) : (byte)0; }
   public int GuildNickNameLength { get { int o = __offset(14); return o != 0 ? __vector_len(o) : 0; } }
 #if ENABLE_SPAN_T
-  public Span<byte> GetGuildNickNameBytes() { int o = __offset(14); return o != 0 ? __vector_as_span(o) : new Span<byte>(null); }
+  public Span<byte> GetGuildNickNameBytes() { int o = __offset(14); return o != 0 ? __vector_as_span(14) : new Span<byte>(null); }
 #else
   public ArraySegment<byte>? GetGuildNickNameBytes() { return __vector_as_arraysegment(14); }
 #endif
