@@ -124,17 +124,36 @@ public class TablesTests
 		Assert.Equal(30, level.quantity);
 	}
 
-	[Fact]
-	public void GuildResearch_ParentsJoinedByTheirOperators()
+	private static void SetData(ISetRow info, params string[] columns)
 	{
-		NrGuildResearchInfo research = new NrGuildResearchInfo();
 		NDataReader dr = new NDataReader();
-		dr.LoadFrom(Table(new[] { "1", "0", "1", "1", "", "", "", "", "0", "", "0", "", "(0:1000:10)|(0:2:1)&(0:3:1)" }));
+		dr.LoadFrom(Table(columns));
 		dr.BeginSection("[Table]");
 		foreach (NDataReader.Row row in dr)
-			research.SetData(row);
+			info.SetData(row);
+	}
 
+	[Fact]
+	public void Requirements_ParentsJoinedByTheirOperators()
+	{
+		NrGuildResearchInfo research = new NrGuildResearchInfo();
+		SetData(research, "1", "0", "1", "1", "", "", "", "", "0", "", "0", "", "(0:1000:10)|(0:2:1)&(0:3:1)");
 		Assert.Equal(3, research.reqParents.Count);
 		Assert.Equal(new[] { Skill.Tree.INode.Operation.OR, Skill.Tree.INode.Operation.AND }, research.operations);
+
+		// kind, level, requirements, buffs: the first parent is longer than the text after it
+		NrLordSkillDataInfo skill = new NrLordSkillDataInfo();
+		SetData(skill, "1", "1", "(100:20)|(1:1)", "");
+		Assert.Equal(2, skill.reqParents.Count);
+		Assert.Equal(new[] { Skill.Tree.INode.Operation.OR }, skill.operations);
+	}
+
+	[Fact]
+	public void Building_WorkshopGroupOfTwoNumbers_FillsASlot()
+	{
+		NrBuildingDataInfo building = new NrBuildingDataInfo();
+		SetData(building, "1", "BUILDING_CASTLE", "BUILDING_CASTLE", "1", "1", "0", "0", "0", "0", "0", "0", "0", "", "1", "(57:1)",
+			"0", "0", "1", "0", "0", "0", "0", "0", "(5:1)", "3001", "100");
+		Assert.Equal(new[] { 5, 1, 0, 0, 0, 0 }, building.listWorkShopSlot);
 	}
 }
