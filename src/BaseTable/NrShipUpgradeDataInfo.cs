@@ -68,7 +68,7 @@ namespace BaseTable
 		/// </summary>
 		public void SetData(NDataReader.Row row)
 		{
-			string row2 = string.Empty;
+			string buffList = string.Empty;
 			int num = 0;
 			for (int i = 0; i < 3; i++)
 			{
@@ -91,8 +91,8 @@ namespace BaseTable
 			row.GetColumn(num++, out modelPartsName);
 			// Buff column: ':'-separated buff element kinds. An empty column ends parsing with no
 			// buffs.
-			row.GetColumn(num++, out row2);
-			if (string.IsNullOrEmpty(row2))
+			row.GetColumn(num++, out buffList);
+			if (string.IsNullOrEmpty(buffList))
 			{
 				return;
 			}
@@ -100,19 +100,19 @@ namespace BaseTable
 			{
 				':'
 			};
-			string[] array = row2.Split(separator);
-			for (int j = 0; j < array.Length; j++)
+			string[] buffKinds = buffList.Split(separator);
+			for (int j = 0; j < buffKinds.Length; j++)
 			{
-				int result;
+				int elemKind;
 				// Pieces that are not numbers, zero or negative, or unknown in the buff table are
 				// skipped without an error, so TableBuffElemInfo must be loaded before this table.
-				if (!int.TryParse(array[j], out result))
+				if (!int.TryParse(buffKinds[j], out elemKind))
 				{
 					continue;
 				}
-				if (result > 0)
+				if (elemKind > 0)
 				{
-					NrBuffElemInfo nrBuffElemInfo = NrTSingleton<TableBuffElemInfo>.Instance.Get(result);
+					NrBuffElemInfo nrBuffElemInfo = NrTSingleton<TableBuffElemInfo>.Instance.Get(elemKind);
 					if (nrBuffElemInfo != null)
 					{
 						buffElems.Add(nrBuffElemInfo);

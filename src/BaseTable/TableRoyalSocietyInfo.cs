@@ -236,18 +236,18 @@ namespace BaseTable
 			row.GetColumn(num++, out _iconName);
 			row.GetColumn(num++, out _positionX);
 			row.GetColumn(num++, out _positionY);
-			string empty = string.Empty;
+			string branches = string.Empty;
 			// Branch column: entries separated by '|' or '&', each written like "(x:y)"; splitting
 			// "(3:5)" on '(', ':', ')' gives "", "3", "5", "", so indexes 1 and 2 hold x and y. A
 			// malformed entry throws.
-			row.GetColumn(num++, out empty);
-			if (string.Empty != empty)
+			row.GetColumn(num++, out branches);
+			if (string.Empty != branches)
 			{
-				string[] array = empty.Split('|', '&');
-				foreach (string obj in array)
+				string[] branchTerms = branches.Split('|', '&');
+				foreach (string branch in branchTerms)
 				{
-					string[] array2 = obj.Split('(', ':', ')');
-					_branchList.Add(new BranchInfo(short.Parse(array2[1]), short.Parse(array2[2])));
+					string[] values = branch.Split('(', ':', ')');
+					_branchList.Add(new BranchInfo(short.Parse(values[1]), short.Parse(values[2])));
 				}
 			}
 			row.GetColumn(num++, out _name);

@@ -16,9 +16,9 @@ namespace BaseTable
 		{
 			int num = 0;
 			row.GetColumn(num++, out Dyekind);
-			string row2 = string.Empty;
-			row.GetColumn(num++, out row2);
-			ParseDyeList(row2);
+			string dyes = string.Empty;
+			row.GetColumn(num++, out dyes);
+			ParseDyeList(dyes);
 		}
 
 		/// <summary>
@@ -35,14 +35,14 @@ namespace BaseTable
 					':',
 					')'
 				};
-				string[] array = DyeString.Split(separator);
-				for (int num = 0; num < array.Length; num++)
+				string[] pieces = DyeString.Split(separator);
+				for (int i = 0; i < pieces.Length; i++)
 				{
-					if (string.IsNullOrEmpty(array[num]))
+					if (string.IsNullOrEmpty(pieces[i]))
 					{
 						continue;
 					}
-					DyeList.Add(int.Parse(array[num]));
+					DyeList.Add(int.Parse(pieces[i]));
 				}
 			}
 		}

@@ -124,23 +124,23 @@ namespace BaseTable
 			row.GetColumn(num++, out specAddUpgradePoint);
 			row.GetColumn(num++, out specCannonCnt);
 			row.GetColumn(num++, out turningRadius);
-			string row2;
-			row.GetColumn(num++, out row2);
+			string upgradeGroups;
+			row.GetColumn(num++, out upgradeGroups);
 			// Upgrade groups are ";"-separated and positional: "5;;7" sets slot 0 to 5, leaves
 			// slot 1 at 0 and sets slot 2 to 7. More than 12 entries throws, as does a non-number.
-			string[] array = row2.Split(';');
-			int num2 = 0;
-			for (int i = 0; i < array.Length; i++)
+			string[] upgradeKinds = upgradeGroups.Split(';');
+			int upgradeKind = 0;
+			for (int i = 0; i < upgradeKinds.Length; i++)
 			{
-				if (array[i].Length <= 0)
+				if (upgradeKinds[i].Length <= 0)
 				{
 					continue;
 				}
-				num2 = int.Parse(array[i]);
+				upgradeKind = int.Parse(upgradeKinds[i]);
 				// Zero or negative values leave the slot at 0.
-				if (num2 > 0)
+				if (upgradeKind > 0)
 				{
-					upgradeKindGroup[i] = num2;
+					upgradeKindGroup[i] = upgradeKind;
 				}
 			}
 			row.GetColumn(num++, out upgradeMaxLevel);
@@ -148,21 +148,21 @@ namespace BaseTable
 			row.GetColumn(num++, out value2);
 			row.GetColumn(num++, out value3);
 			row.GetColumn(num++, out explain);
-			string row3 = string.Empty;
-			row.GetColumn(num++, out row3);
+			string skill = string.Empty;
+			row.GetColumn(num++, out skill);
 			// Skill column is written "(kind:level)": splitting on the brackets puts "kind:level"
 			// at index 1. When the column is empty, skill stays 0.
-			if (row3 != string.Empty)
+			if (skill != string.Empty)
 			{
 				char[] separator = new char[2]
 				{
 					'(',
 					')'
 				};
-				string[] array2 = row3.Split(separator);
-				string[] array3 = array2[1].Split(':');
-				skillKind = int.Parse(array3[0]);
-				skillLevel = short.Parse(array3[1]);
+				string[] skillParts = skill.Split(separator);
+				string[] kindAndLevel = skillParts[1].Split(':');
+				skillKind = int.Parse(kindAndLevel[0]);
+				skillLevel = short.Parse(kindAndLevel[1]);
 			}
 			row.GetColumn(num++, out recoveryGold);
 		}
