@@ -305,9 +305,9 @@ namespace PROTOCOL
             public short _grade;            // 장비 등급 (1~)
             public short _image;            // 장비의 기본 이미지 종류(key)
             public short _slotCount;        // 슬롯 수
-            public int[] _optMaterialKind = new int[6];		    // 장비 슬롯별 강화 재료 종류
-            public float[] _optValue   = new float[6];		  // 장비 슬롯별 옵션 수치
-            public float[] _optPercentage   = new float[6];		  // 장비 슬롯별 옵션 퍼센티지
+            public int[] _optMaterialKind = new int[DEFINE.GameDefine.EQUIPMENT_OPTION_MAX];		    // 장비 슬롯별 강화 재료 종류
+            public float[] _optValue   = new float[DEFINE.GameDefine.EQUIPMENT_OPTION_MAX];		  // 장비 슬롯별 옵션 수치
+            public float[] _optPercentage   = new float[DEFINE.GameDefine.EQUIPMENT_OPTION_MAX];		  // 장비 슬롯별 옵션 퍼센티지
             public int _disassembleItemKind;
             public int _disassembleItemCount;
 
@@ -339,7 +339,7 @@ namespace PROTOCOL
                 public string Name = string.Empty;
                 public string IconName = string.Empty;
                 public string AtlasName = string.Empty;
-                public EquipOptionUnit[] Options = new EquipOptionUnit[6];
+                public EquipOptionUnit[] Options = new EquipOptionUnit[DEFINE.GameDefine.EQUIPMENT_OPTION_MAX];
 
                 public DISPLAY_INFO() { }
 
@@ -382,13 +382,13 @@ namespace PROTOCOL
                 // Count of slots with a positive material kind. It selects the per-slot-count row
                 // used below.
                 short shOptionCount = 0;
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     if (_optMaterialKind[i] > 0)
                         shOptionCount++;
                 }
 
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     // Every slot gets a fresh unit on each refresh, so slots left empty or skipped
                     // below end up with empty strings and IsValid() returns false for them.
@@ -476,7 +476,7 @@ namespace PROTOCOL
                 _grade = i_rhs._grade;
                 _image = i_rhs._image;
                 
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     _optMaterialKind[i] = i_rhs._optMaterialKind[i];
                     _optValue[i] = i_rhs._optValue[i];
@@ -495,7 +495,7 @@ namespace PROTOCOL
                 _grade = i_rhs.Grade;
                 _image = i_rhs.Image;
                 
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     _optMaterialKind[i] = i_rhs.GetOptKind(i);
                     _optValue[i] = i_rhs.GetOptValue(i);
@@ -518,7 +518,7 @@ namespace PROTOCOL
                 _grade = i_rhs.Grade;
                 _image = i_rhs.Image;
 
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     _optMaterialKind[i] = i_rhs.GetOptKind(i);
                     _optValue[i] = i_rhs.GetOptValue(i);
@@ -534,7 +534,7 @@ namespace PROTOCOL
                 _grade = 0;
                 _image = 0;
                 
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     _optMaterialKind[i] = 0;
                     _optValue[i] = 0;
@@ -554,7 +554,7 @@ namespace PROTOCOL
             public void SetSlotCount()
             {
                 short shCount = 0;
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     if (_optMaterialKind[i] <= 0) continue;
 
@@ -571,7 +571,7 @@ namespace PROTOCOL
             /// </summary>
             public int GetMaterialKind()
             {
-                for (int i = 0; i < 6; ++i)
+                for (int i = 0; i < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; ++i)
                 {
                     if (_optMaterialKind[i] > 0)
                     {

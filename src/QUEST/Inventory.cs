@@ -845,12 +845,12 @@ public class Inventory : NrTSingleton<Inventory>
             return;
         }
 
-        int slotCount = 6;
+        int slotCount = DEFINE.GameDefine.EQUIPMENT_OPTION_MAX;
 
         // Slots fill from index 0. The first slot whose material kind is 0 or less ends the count,
         // so slots after a gap are ignored. Example: kinds {5, 8, 0, 9, 0, 0} give slotCount = 2.
         // Six filled slots leave slotCount at 6.
-        for (int slotIndex = 0; slotIndex < 6; slotIndex++)
+        for (int slotIndex = 0; slotIndex < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; slotIndex++)
         {
             if (i_info._optMaterialKind[slotIndex] <= 0)
             {
@@ -898,9 +898,9 @@ public class Inventory : NrTSingleton<Inventory>
             return;
         }
 
-        int slotCount = 6;
+        int slotCount = DEFINE.GameDefine.EQUIPMENT_OPTION_MAX;
 
-        for (int slotIndex = 0; slotIndex < 6; slotIndex++)
+        for (int slotIndex = 0; slotIndex < DEFINE.GameDefine.EQUIPMENT_OPTION_MAX; slotIndex++)
         {
             if (i_info._optMaterialKind[slotIndex] <= 0)
             {
