@@ -804,18 +804,9 @@ public class Inventory : NrTSingleton<Inventory>
             // Each property is reduced by this item's amount, so bonuses from other items on the
             // same property stay.
             double quantity = temp.MakeQuantity(itemInfo.itemvalue2, false);
-            DeleteBuffByProperty(m_itemActiveBuffTable, temp.buffProperty
+            m_itemActiveBuffTable.DeleteBuffByProperty(temp.buffProperty
                 , temp.isPercentage ? quantity : 0, !temp.isPercentage ? quantity : 0);
         }
-    }
-
-    // Takes off each kind of the property the one entry with these amounts, so entries that other
-    // items added to the same property stay.
-    private static void DeleteBuffByProperty(GameLogic.BuffEx.BuffTable buffTable, GameLogic.BuffEx.BuffProperty pProperty, double percentage, double value)
-    {
-        HashSet<int> doneKinds = new HashSet<int>();
-        buffTable.DeleteBuffsIf((ref GameLogic.BuffEx.BuffUnit v) => v.buffUID == pProperty.uniqueID
-            && v.percentage == percentage && v.value == value && doneKinds.Add(v.kind));
     }
 
     public GameLogic.BuffEx.BuffTable GetItemActiveBuffTable()
@@ -934,7 +925,7 @@ public class Inventory : NrTSingleton<Inventory>
             {
                 // Only this piece's amounts are taken off the property, so bonuses from other
                 // equipment that share the property stay.
-                DeleteBuffByProperty(m_equipmentsBuffTable, buffElems[j].buffProperty, percentage, value);
+                m_equipmentsBuffTable.DeleteBuffByProperty(buffElems[j].buffProperty, percentage, value);
             }
         }
     }

@@ -130,6 +130,31 @@ namespace GameLogic.BuffEx
 
 
 		/// <summary>
+		/// Undoes one AddBuffByProperty: each kind of the property loses the one buff with these
+		/// amounts, and buffs that others added for the same property stay.
+		/// </summary>
+		public void DeleteBuffByProperty(BuffProperty pProperty, double percentage, double value)
+		{
+			if(pProperty == null)
+				return;
+
+			for(int i = 0; i < pProperty.kindCount; ++i)
+			{
+				var inbuffs = GetBuffs(pProperty.GetKind(i));
+				if(inbuffs == null)
+					continue;
+
+				int found = inbuffs.FindIndex(v => v.v.buffUID == pProperty.uniqueID && v.v.percentage == percentage && v.v.value == value);
+				if(found < 0)
+					continue;
+
+				m_wrapperManager.Release(inbuffs[found]);
+				inbuffs.RemoveAt(found);
+			}
+		}
+
+
+		/// <summary>
 		/// Shared by all tables and cleared before each kind, so de-duplication is not re-entrant
 		/// across tables or threads.
 		/// </summary>
