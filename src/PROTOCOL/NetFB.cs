@@ -275,25 +275,27 @@ namespace PROTOCOL
             }
         }
 
-        public bool ReConnectServer()
+        // A reconnect drops a leftover socket first, also one that broke without Quit, so that only
+        // the new socket is polled and its stream starts at a header.
+        private void QuitAndClose()
         {
-            if (_socket != null)
+            Socket oldSocket = _socket;
+            Quit();
+            if (oldSocket != null)
             {
-                Socket oldSocket = _socket;
-                Quit();
                 oldSocket.Close();
             }
+        }
+
+        public bool ReConnectServer()
+        {
+            QuitAndClose();
             return ConnectServer();
         }
 
         public void ReConnectServerAsync(_completeconnecting i_comp, _failconnecting i_fail)
         {
-            if (_socket != null)
-            {
-                Socket oldSocket = _socket;
-                Quit();
-                oldSocket.Close();
-            }
+            QuitAndClose();
             _compfunc = i_comp;
             _failfunc = i_fail;
             ConnectServer(new AsyncCallback(ConnectCallBack));
