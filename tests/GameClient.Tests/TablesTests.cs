@@ -111,11 +111,7 @@ public class TablesTests
 	public void BuffElement_RangedLevel_TakesItsSnapAfterTheAt()
 	{
 		NrBuffElemInfo buff = new NrBuffElemInfo();
-		NDataReader dr = new NDataReader();
-		dr.LoadFrom(Table(new[] { "103", "1", "0", "0", "0", "3001", "", "10~20@5", "30@@" }));
-		dr.BeginSection("[Table]");
-		foreach (NDataReader.Row row in dr)
-			buff.SetData(row);
+		SetData(buff, "103", "1", "0", "0", "0", "3001", "", "10~20@5", "30@@");
 
 		NrBuffElemInfo.LVDATA level;
 		Assert.True(buff.GetLevelData(1, out level));
